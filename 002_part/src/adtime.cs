@@ -1,0 +1,24 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class adtime : MonoBehaviour
+{
+    public adtime()
+    {
+    }
+
+    public virtual void Start()
+    {
+        InvokeRepeating("YourFunctionName", 30, 180);
+    }
+
+    public virtual void YourFunctionName()
+    {
+        GameObject ad = (GameObject)Instantiate((GameObject)Resources.Load("Sprites/fullad", typeof(GameObject)));
+    }
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,16 @@
+[global::System.Serializable]
+public partial class Globals : global::UnityEngine.MonoBehaviour
+{
+    static Globals()
+    {
+        torchon = 2;
+    }
+
+    public Globals()
+    {
+    }
+
+    public virtual void Main()
+    {
+    }
+}
