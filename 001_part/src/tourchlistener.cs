@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 
 
@@ -87,5 +88,11 @@ public class tourchlistener : MonoBehaviour
     }
 
 
+    // A second back press quits only within a short toast's length of the first.
+    private IEnumerator CloseDelay()
+    {
+        yield return new WaitForSeconds(2f);
+        allowClose = false;
+    }
 
 }
