@@ -14,7 +14,7 @@ public class Power : MonoBehaviour
 
     public virtual void OnMouseDown()
     {
-        if (Globals.cspressed == 0)
+        if (Globals.torchon != 0)
         {
             Globals.torchon = 0;
             Globals.cspressed = 0;
