@@ -1,11 +1,14 @@
-[global::System.Serializable]
-public partial class Globals : global::UnityEngine.MonoBehaviour
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Globals : MonoBehaviour
 {
-    [global::System.NonSerialized]
+    [NonSerialized]
     public static int torchon;
-    [global::System.NonSerialized]
+    [NonSerialized]
     public static int cspressed;
-    [global::System.NonSerialized]
+    [NonSerialized]
     public static int cspressedcs;
 
     static Globals()
