@@ -15,7 +15,7 @@ public class adtime : MonoBehaviour
 
     public virtual void YourFunctionName()
     {
-        GameObject ad = (GameObject)Instantiate((GameObject)Resources.Load("Sprites/fullad", typeof(GameObject)));
+        Instantiate(Resources.Load("Sprites/fullad", typeof(GameObject)));
     }
 
     public virtual void Main()
