@@ -7,7 +7,7 @@ public class tourchlistener : MonoBehaviour
 
 
 
-    private Globals jsScript;
+    private Globals globals;
 
 
 
@@ -34,7 +34,7 @@ public class tourchlistener : MonoBehaviour
 
     private void Awake()
     {
-        jsScript = GetComponent<Globals>();
+        globals = GetComponent<Globals>();
 
     }
 
